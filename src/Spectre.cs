@@ -1,0 +1,64 @@
+using ComponentAce.Compression.Libs.zlib;
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Text;
+
+namespace BelriLio;
+
+internal class Spectre
+{
+	/// <summary>
+	/// RLE runs first, then zlib at level 9; Decompress undoes them in reverse order, so both must
+	/// change together. Null input gives null.
+	/// </summary>
+	public static byte[] Compress(byte[] bytes)
+	{
+		if (bytes == null)
+		{
+			return null;
+		}
+		bytes = RLE.Encode(bytes);
+		MemoryStream memoryStream = new MemoryStream();
+		ZOutputStream zOutputStream = new ZOutputStream(memoryStream, 9);
+		zOutputStream.Write(bytes, 0, bytes.Length);
+		// finish flushes the final block; reading before it misses trailing data.
+		zOutputStream.finish();
+		memoryStream.Position = 0L;
+		byte[] array = new byte[memoryStream.Length];
+		memoryStream.Read(array, 0, array.Length);
+		return array;
+	}
+
+	public static byte[] Compress(Bitmap bm)
+	{
+		if (bm == null)
+		{
+			return null;
+		}
+		Hashtable hashtable = new Hashtable();
+		new StringBuilder();
+		int size = 500;
+		new BitArray(size, defaultValue: true);
+		Convert.ToString(4123423, 2);
+		return null;
+	}
+
+	public static byte[] Decompress(byte[] bytes)
+	{
+		if (bytes == null)
+		{
+			return null;
+		}
+		MemoryStream memoryStream = new MemoryStream();
+		// With no level given, this stream inflates rather than deflates.
+		ZOutputStream zOutputStream = new ZOutputStream(memoryStream);
+		zOutputStream.Write(bytes, 0, bytes.Length);
+		zOutputStream.finish();
+		memoryStream.Position = 0L;
+		byte[] array = new byte[memoryStream.Length];
+		memoryStream.Read(array, 0, array.Length);
+		return RLE.Decode(array);
+	}
+}

@@ -1,0 +1,631 @@
+namespace BelriLio.StorageWebService {
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    
+    public partial class StorageWebServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <summary>
+        /// Deleting markups returns through the same lazy-callback pattern as the fetch operations.
+        /// A caller with no handler on the completed event gets no confirmation that the delete
+        /// succeeded or failed.
+        /// </summary>
+        public void deleteImageMarkupsForObjectAsXMLAsync(string loginId, string password, string objectId, object userState) {
+            if ((this.deleteImageMarkupsForObjectAsXMLOperationCompleted == null)) {
+                // The delegate is cached in a field, so it is created on the first asynchronous
+                // delete and reused afterwards.
+                this.deleteImageMarkupsForObjectAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteImageMarkupsForObjectAsXMLOperationCompleted);
+            }
+            // loginId, password and objectId must be in the positional order the service operation
+            // defines.
+            this.InvokeAsync("deleteImageMarkupsForObjectAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId}, this.deleteImageMarkupsForObjectAsXMLOperationCompleted, userState);
+        }
+        
+        private void OndeleteImageMarkupsForObjectAsXMLOperationCompleted(object arg) {
+            // The handler list is checked before use. Without a subscriber, the outcome of the
+            // delete, including a fault, is discarded.
+            if ((this.deleteImageMarkupsForObjectAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // Results, Error, Cancelled and UserState are forwarded as received, so the
+                // subscriber decides how to treat a failure.
+                this.deleteImageMarkupsForObjectAsXMLCompleted(this, new deleteImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// The request wrapper uses one namespace and the response wrapper uses another. Each must
+        /// match what the service actually sends, or the reply element is not recognised and the
+        /// call fails on deserialization. Leave both strings exactly as they are, even though they
+        /// differ.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getAfterIndexEventsAsXMLReturn")]
+        public string getAfterIndexEventsAsXML(string loginId, string password) {
+            // This call blocks the calling thread until the service replies or the request times
+            // out. Calling it from the Windows Forms UI thread freezes the form for that time. A
+            // SOAP fault surfaces as an exception here rather than as a return value.
+            object[] results = this.Invoke("getAfterIndexEventsAsXML", new object[] {
+                        loginId,
+                        password});
+            // The RPC reply carries exactly one return part, so the string is always at index 0.
+            // If the service sends the element as nil, the cast yields null rather than throwing.
+            // Callers must handle a null XML string.
+            return ((string)(results[0]));
+        }
+        
+        public void getAfterIndexEventsAsXMLAsync(string loginId, string password) {
+            // This is the convenience overload and passes a null userState. Only one call at a
+            // time should be in flight if the caller needs to match results to requests.
+            this.getAfterIndexEventsAsXMLAsync(loginId, password, null);
+        }
+        
+        public void getAfterIndexEventsAsXMLAsync(string loginId, string password, object userState) {
+            // The callback delegate is built once, on first use, and reused for every later call
+            // to this operation. This avoids allocating a new delegate per request. All pending
+            // calls of this operation share the same completion path.
+            if ((this.getAfterIndexEventsAsXMLOperationCompleted == null)) {
+                this.getAfterIndexEventsAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAfterIndexEventsAsXMLOperationCompleted);
+            }
+            // The completion callback is posted through the synchronization context captured when
+            // this call starts. When it is started from the UI thread, the completed event is
+            // raised back on the UI thread, so handlers may touch controls directly.
+            this.InvokeAsync("getAfterIndexEventsAsXML", new object[] {
+                        loginId,
+                        password}, this.getAfterIndexEventsAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetAfterIndexEventsAsXMLOperationCompleted(object arg) {
+            // If nothing is subscribed to the completed event, the result is dropped silently.
+            // This includes any error or cancellation, so a failed asynchronous call leaves no
+            // trace unless a handler is attached before the call starts.
+            if ((this.getAfterIndexEventsAsXMLCompleted != null)) {
+                // InvokeAsync always delivers an InvokeCompletedEventArgs here, so this cast does
+                // not need a type check.
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // Error, Cancelled and UserState are passed through unchanged, so the handler must
+                // check Error and Cancelled itself before relying on Results.
+                this.getAfterIndexEventsAsXMLCompleted(this, new getAfterIndexEventsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getUsersAsTreeXMLReturn")]
+        public string getUsersAsTreeXML(string loginId, string password) {
+            // Blocking call. On the UI thread, the form stays unresponsive until the whole user
+            // tree has arrived.
+            object[] results = this.Invoke("getUsersAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        public void getUsersAsTreeXMLAsync(string loginId, string password) {
+            this.getUsersAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        public void getUsersAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getUsersAsTreeXMLOperationCompleted == null)) {
+                this.getUsersAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetUsersAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getUsersAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getUsersAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetUsersAsTreeXMLOperationCompleted(object arg) {
+            if ((this.getUsersAsTreeXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getUsersAsTreeXMLCompleted(this, new getUsersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getGroupsAsTreeXMLReturn")]
+        public string getGroupsAsTreeXML(string loginId, string password) {
+            // Blocking call. The reply is the full group tree as a single XML string.
+            object[] results = this.Invoke("getGroupsAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        public void getGroupsAsTreeXMLAsync(string loginId, string password) {
+            this.getGroupsAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        public void getGroupsAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getGroupsAsTreeXMLOperationCompleted == null)) {
+                this.getGroupsAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetGroupsAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getGroupsAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getGroupsAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetGroupsAsTreeXMLOperationCompleted(object arg) {
+            if ((this.getGroupsAsTreeXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getGroupsAsTreeXMLCompleted(this, new getGroupsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getRolesAsTreeXMLReturn")]
+        public string getRolesAsTreeXML(string loginId, string password) {
+            // Blocking call. The reply is the full role tree as a single XML string.
+            object[] results = this.Invoke("getRolesAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        public void getRolesAsTreeXMLAsync(string loginId, string password) {
+            this.getRolesAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        public void getRolesAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getRolesAsTreeXMLOperationCompleted == null)) {
+                this.getRolesAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetRolesAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getRolesAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getRolesAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetRolesAsTreeXMLOperationCompleted(object arg) {
+            if ((this.getRolesAsTreeXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getRolesAsTreeXMLCompleted(this, new getRolesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFolderTypeKeywordValuesAsDisplayXMLReturn")]
+        public string getFolderTypeKeywordValuesAsDisplayXML(string loginId, string password, string id) {
+            // id is sent as a string exactly as given. No parsing or validation happens on this
+            // side, so an unknown id is reported only by the service, either as a fault or as
+            // whatever XML it returns.
+            object[] results = this.Invoke("getFolderTypeKeywordValuesAsDisplayXML", new object[] {
+                        loginId,
+                        password,
+                        id});
+            return ((string)(results[0]));
+        }
+        
+        public void getFolderTypeKeywordValuesAsDisplayXMLAsync(string loginId, string password, string id) {
+            this.getFolderTypeKeywordValuesAsDisplayXMLAsync(loginId, password, id, null);
+        }
+        
+        public void getFolderTypeKeywordValuesAsDisplayXMLAsync(string loginId, string password, string id, object userState) {
+            if ((this.getFolderTypeKeywordValuesAsDisplayXMLOperationCompleted == null)) {
+                this.getFolderTypeKeywordValuesAsDisplayXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFolderTypeKeywordValuesAsDisplayXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFolderTypeKeywordValuesAsDisplayXML", new object[] {
+                        loginId,
+                        password,
+                        id}, this.getFolderTypeKeywordValuesAsDisplayXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFolderTypeKeywordValuesAsDisplayXMLOperationCompleted(object arg) {
+            if ((this.getFolderTypeKeywordValuesAsDisplayXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getFolderTypeKeywordValuesAsDisplayXMLCompleted(this, new getFolderTypeKeywordValuesAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getNewObjectAsXMLReturn")]
+        public string getNewObjectAsXML(string loginId, string password, string parentId, string type) {
+            // parentId and type go to the service in this order. Swapping them compiles fine,
+            // because both are strings, but it asks the service for the wrong object.
+            object[] results = this.Invoke("getNewObjectAsXML", new object[] {
+                        loginId,
+                        password,
+                        parentId,
+                        type});
+            return ((string)(results[0]));
+        }
+        
+        public void getNewObjectAsXMLAsync(string loginId, string password, string parentId, string type) {
+            this.getNewObjectAsXMLAsync(loginId, password, parentId, type, null);
+        }
+        
+        public void getNewObjectAsXMLAsync(string loginId, string password, string parentId, string type, object userState) {
+            if ((this.getNewObjectAsXMLOperationCompleted == null)) {
+                this.getNewObjectAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNewObjectAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getNewObjectAsXML", new object[] {
+                        loginId,
+                        password,
+                        parentId,
+                        type}, this.getNewObjectAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetNewObjectAsXMLOperationCompleted(object arg) {
+            if ((this.getNewObjectAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getNewObjectAsXMLCompleted(this, new getNewObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getObjectControlsAsXMLReturn")]
+        public string getObjectControlsAsXML(string loginId, string password, string objectId) {
+            // objectId selects one stored object. The reply describes its controls, not their
+            // possible values.
+            object[] results = this.Invoke("getObjectControlsAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId});
+            return ((string)(results[0]));
+        }
+        
+        public void getObjectControlsAsXMLAsync(string loginId, string password, string objectId) {
+            this.getObjectControlsAsXMLAsync(loginId, password, objectId, null);
+        }
+        
+        public void getObjectControlsAsXMLAsync(string loginId, string password, string objectId, object userState) {
+            if ((this.getObjectControlsAsXMLOperationCompleted == null)) {
+                this.getObjectControlsAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetObjectControlsAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getObjectControlsAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId}, this.getObjectControlsAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetObjectControlsAsXMLOperationCompleted(object arg) {
+            if ((this.getObjectControlsAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getObjectControlsAsXMLCompleted(this, new getObjectControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getIconsAsXMLReturn")]
+        public string getIconsAsXML(string loginId, string password) {
+            // No id is sent. The call returns the icon set visible to these credentials as one XML
+            // string.
+            object[] results = this.Invoke("getIconsAsXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        public void getIconsAsXMLAsync(string loginId, string password) {
+            this.getIconsAsXMLAsync(loginId, password, null);
+        }
+        
+        public void getIconsAsXMLAsync(string loginId, string password, object userState) {
+            if ((this.getIconsAsXMLOperationCompleted == null)) {
+                this.getIconsAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetIconsAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getIconsAsXML", new object[] {
+                        loginId,
+                        password}, this.getIconsAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetIconsAsXMLOperationCompleted(object arg) {
+            if ((this.getIconsAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getIconsAsXMLCompleted(this, new getIconsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getPossibleObjectControlValuesAsXMLReturn")]
+        public string getPossibleObjectControlValuesAsXML(string loginId, string password, string objectId) {
+            // This returns the allowed values for the controls of an existing object.
+            // getPossibleObjectTypeControlValuesAsXML covers an object not yet created.
+            object[] results = this.Invoke("getPossibleObjectControlValuesAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId});
+            return ((string)(results[0]));
+        }
+        
+        public void getPossibleObjectControlValuesAsXMLAsync(string loginId, string password, string objectId) {
+            this.getPossibleObjectControlValuesAsXMLAsync(loginId, password, objectId, null);
+        }
+        
+        public void getPossibleObjectControlValuesAsXMLAsync(string loginId, string password, string objectId, object userState) {
+            if ((this.getPossibleObjectControlValuesAsXMLOperationCompleted == null)) {
+                this.getPossibleObjectControlValuesAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPossibleObjectControlValuesAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getPossibleObjectControlValuesAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId}, this.getPossibleObjectControlValuesAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetPossibleObjectControlValuesAsXMLOperationCompleted(object arg) {
+            if ((this.getPossibleObjectControlValuesAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getPossibleObjectControlValuesAsXMLCompleted(this, new getPossibleObjectControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getPossibleObjectTypeControlValuesAsXMLReturn")]
+        public string getPossibleObjectTypeControlValuesAsXML(string loginId, string password, string parentId, string type) {
+            // This has the same two-string ordering hazard as getNewObjectAsXML: parentId comes
+            // before type, and the compiler cannot catch an exchange.
+            object[] results = this.Invoke("getPossibleObjectTypeControlValuesAsXML", new object[] {
+                        loginId,
+                        password,
+                        parentId,
+                        type});
+            return ((string)(results[0]));
+        }
+        
+        public void getPossibleObjectTypeControlValuesAsXMLAsync(string loginId, string password, string parentId, string type) {
+            this.getPossibleObjectTypeControlValuesAsXMLAsync(loginId, password, parentId, type, null);
+        }
+        
+        public void getPossibleObjectTypeControlValuesAsXMLAsync(string loginId, string password, string parentId, string type, object userState) {
+            if ((this.getPossibleObjectTypeControlValuesAsXMLOperationCompleted == null)) {
+                this.getPossibleObjectTypeControlValuesAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPossibleObjectTypeControlValuesAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getPossibleObjectTypeControlValuesAsXML", new object[] {
+                        loginId,
+                        password,
+                        parentId,
+                        type}, this.getPossibleObjectTypeControlValuesAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetPossibleObjectTypeControlValuesAsXMLOperationCompleted(object arg) {
+            if ((this.getPossibleObjectTypeControlValuesAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getPossibleObjectTypeControlValuesAsXMLCompleted(this, new getPossibleObjectTypeControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getObjectTypeControlsAsXMLReturn")]
+        public string getObjectTypeControlsAsXML(string loginId, string password, string type) {
+            // Controls are looked up by type alone, with no parent or object id involved.
+            object[] results = this.Invoke("getObjectTypeControlsAsXML", new object[] {
+                        loginId,
+                        password,
+                        type});
+            return ((string)(results[0]));
+        }
+        
+        public void getObjectTypeControlsAsXMLAsync(string loginId, string password, string type) {
+            this.getObjectTypeControlsAsXMLAsync(loginId, password, type, null);
+        }
+        
+        public void getObjectTypeControlsAsXMLAsync(string loginId, string password, string type, object userState) {
+            if ((this.getObjectTypeControlsAsXMLOperationCompleted == null)) {
+                this.getObjectTypeControlsAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetObjectTypeControlsAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getObjectTypeControlsAsXML", new object[] {
+                        loginId,
+                        password,
+                        type}, this.getObjectTypeControlsAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetObjectTypeControlsAsXMLOperationCompleted(object arg) {
+            if ((this.getObjectTypeControlsAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getObjectTypeControlsAsXMLCompleted(this, new getObjectTypeControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFolderTypeAsXMLReturn")]
+        public string getFolderTypeAsXML(string loginId, string password, string folderTypeId) {
+            // folderTypeId is sent untouched. The service decides how an unknown id is reported.
+            object[] results = this.Invoke("getFolderTypeAsXML", new object[] {
+                        loginId,
+                        password,
+                        folderTypeId});
+            return ((string)(results[0]));
+        }
+        
+        public void getFolderTypeAsXMLAsync(string loginId, string password, string folderTypeId) {
+            this.getFolderTypeAsXMLAsync(loginId, password, folderTypeId, null);
+        }
+        
+        public void getFolderTypeAsXMLAsync(string loginId, string password, string folderTypeId, object userState) {
+            if ((this.getFolderTypeAsXMLOperationCompleted == null)) {
+                this.getFolderTypeAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFolderTypeAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFolderTypeAsXML", new object[] {
+                        loginId,
+                        password,
+                        folderTypeId}, this.getFolderTypeAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFolderTypeAsXMLOperationCompleted(object arg) {
+            if ((this.getFolderTypeAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getFolderTypeAsXMLCompleted(this, new getFolderTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getKeywordTypeAsXMLReturn")]
+        public string getKeywordTypeAsXML(string loginId, string password, string keywordTypeId) {
+            // keywordTypeId is sent untouched. The service decides how an unknown id is reported.
+            object[] results = this.Invoke("getKeywordTypeAsXML", new object[] {
+                        loginId,
+                        password,
+                        keywordTypeId});
+            return ((string)(results[0]));
+        }
+        
+        public void getKeywordTypeAsXMLAsync(string loginId, string password, string keywordTypeId) {
+            this.getKeywordTypeAsXMLAsync(loginId, password, keywordTypeId, null);
+        }
+        
+        public void getKeywordTypeAsXMLAsync(string loginId, string password, string keywordTypeId, object userState) {
+            if ((this.getKeywordTypeAsXMLOperationCompleted == null)) {
+                this.getKeywordTypeAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetKeywordTypeAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getKeywordTypeAsXML", new object[] {
+                        loginId,
+                        password,
+                        keywordTypeId}, this.getKeywordTypeAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetKeywordTypeAsXMLOperationCompleted(object arg) {
+            if ((this.getKeywordTypeAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getKeywordTypeAsXMLCompleted(this, new getKeywordTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFileAsXMLReturn")]
+        public string getFileAsXML(string loginId, string password, string fileId) {
+            // This returns only the file description for fileId, without its contents. Use
+            // getFileAndBytesAsXML when the bytes are needed.
+            object[] results = this.Invoke("getFileAsXML", new object[] {
+                        loginId,
+                        password,
+                        fileId});
+            return ((string)(results[0]));
+        }
+        
+        public void getFileAsXMLAsync(string loginId, string password, string fileId) {
+            this.getFileAsXMLAsync(loginId, password, fileId, null);
+        }
+        
+        public void getFileAsXMLAsync(string loginId, string password, string fileId, object userState) {
+            if ((this.getFileAsXMLOperationCompleted == null)) {
+                this.getFileAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFileAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFileAsXML", new object[] {
+                        loginId,
+                        password,
+                        fileId}, this.getFileAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFileAsXMLOperationCompleted(object arg) {
+            if ((this.getFileAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getFileAsXMLCompleted(this, new getFileAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFileAndBytesAsXMLReturn")]
+        public string getFileAndBytesAsXML(string loginId, string password, string fileId) {
+            // Unlike getFileAsXML, this reply also carries the file bytes inside the XML string.
+            // Expect a much larger response and a longer blocking time on the same fileId.
+            object[] results = this.Invoke("getFileAndBytesAsXML", new object[] {
+                        loginId,
+                        password,
+                        fileId});
+            return ((string)(results[0]));
+        }
+        
+        public void getFileAndBytesAsXMLAsync(string loginId, string password, string fileId) {
+            this.getFileAndBytesAsXMLAsync(loginId, password, fileId, null);
+        }
+        
+        public void getFileAndBytesAsXMLAsync(string loginId, string password, string fileId, object userState) {
+            if ((this.getFileAndBytesAsXMLOperationCompleted == null)) {
+                this.getFileAndBytesAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFileAndBytesAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFileAndBytesAsXML", new object[] {
+                        loginId,
+                        password,
+                        fileId}, this.getFileAndBytesAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFileAndBytesAsXMLOperationCompleted(object arg) {
+            if ((this.getFileAndBytesAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getFileAndBytesAsXMLCompleted(this, new getFileAndBytesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFoldersAsXMLReturn")]
+        public string getFoldersAsXML(string loginId, string password) {
+            // No parent id is sent. The call returns the folder list for these credentials in one
+            // reply.
+            object[] results = this.Invoke("getFoldersAsXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        public void getFoldersAsXMLAsync(string loginId, string password) {
+            this.getFoldersAsXMLAsync(loginId, password, null);
+        }
+        
+        public void getFoldersAsXMLAsync(string loginId, string password, object userState) {
+            if ((this.getFoldersAsXMLOperationCompleted == null)) {
+                this.getFoldersAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFoldersAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFoldersAsXML", new object[] {
+                        loginId,
+                        password}, this.getFoldersAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFoldersAsXMLOperationCompleted(object arg) {
+            if ((this.getFoldersAsXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getFoldersAsXMLCompleted(this, new getFoldersAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("searchAsTreeXMLReturn")]
+        public string searchAsTreeXML(string loginId, string password, string searchValue) {
+            // searchValue is passed through as-is. Any escaping or matching rules are applied by
+            // the service, not here. The reply is shaped as a tree, unlike searchAsXML.
+            object[] results = this.Invoke("searchAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        searchValue});
+            return ((string)(results[0]));
+        }
+        
+        public void searchAsTreeXMLAsync(string loginId, string password, string searchValue) {
+            this.searchAsTreeXMLAsync(loginId, password, searchValue, null);
+        }
+        
+        public void searchAsTreeXMLAsync(string loginId, string password, string searchValue, object userState) {
+            if ((this.searchAsTreeXMLOperationCompleted == null)) {
+                this.searchAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("searchAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        searchValue}, this.searchAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OnsearchAsTreeXMLOperationCompleted(object arg) {
+            if ((this.searchAsTreeXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.searchAsTreeXMLCompleted(this, new searchAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("searchAsXMLReturn")]
+        public string searchAsXML(string loginId, string password, string searchValue) {
+            // This takes the same search input as searchAsTreeXML, but the result comes back in
+            // the flat XML form rather than the tree form.
+            object[] results = this.Invoke("searchAsXML", new object[] {
+                        loginId,
+                        password,
+                        searchValue});
+            return ((string)(results[0]));
+        }
+        
+        public void searchAsXMLAsync(string loginId, string password, string searchValue) {
+            // No userState is supplied, so overlapping searches started through this overload
+            // cannot be distinguished in the completed event.
+            this.searchAsXMLAsync(loginId, password, searchValue, null);
+        }
+    }
+}
