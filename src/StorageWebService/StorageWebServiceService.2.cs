@@ -7,6 +7,56 @@ namespace BelriLio.StorageWebService {
     /// <remarks/>
     public partial class StorageWebServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private getReportDataAsXMLCompletedEventHandler ac;
+        
+        private getFileIdsForObjectAsXMLCompletedEventHandler ad;
+        
+        private getNewObjectAsDisplayXMLCompletedEventHandler ae;
+        
+        private getObjectContextMenuAsXMLCompletedEventHandler af;
+        
+        private deleteObjectCompletedEventHandler ag;
+        
+        private isSystemAdministratorCompletedEventHandler ah;
+        
+        private callRemoteCompletedEventHandler ai;
+        
+        private checkCreatePermissionCompletedEventHandler aj;
+        
+        private getFolderAsXMLCompletedEventHandler ak;
+        
+        private getUserProfileDataForUserAsXMLCompletedEventHandler al;
+        
+        private getObjectTypePermissionsWithObjectIdAsXMLCompletedEventHandler am;
+        
+        private getClientPermissionsAsXMLCompletedEventHandler an;
+        
+        private getObjectTypePermissionsAsXMLCompletedEventHandler ao;
+        
+        private getObjectPermissionsAsXMLCompletedEventHandler ap;
+        
+        private getObjectAsXMLCompletedEventHandler aq;
+        
+        private getIndexesForFolderTypeAsTreeXMLCompletedEventHandler ar;
+        
+        private getImageMarkupsForObjectAsXMLCompletedEventHandler at;
+        
+        private deleteImageMarkupsForObjectAsXMLCompletedEventHandler au;
+        
+        private getAfterIndexEventsAsXMLCompletedEventHandler av;
+        
+        private getUsersAsTreeXMLCompletedEventHandler aw;
+        
+        private getGroupsAsTreeXMLCompletedEventHandler ax;
+        
+        private getRolesAsTreeXMLCompletedEventHandler ay;
+        
+        private getFolderTypeKeywordValuesAsDisplayXMLCompletedEventHandler az;
+        
+        private getNewObjectAsXMLCompletedEventHandler ba;
+        
+        private getObjectControlsAsXMLCompletedEventHandler bb;
+        
         /// <remarks/>
         public event getReportDataAsXMLCompletedEventHandler getReportDataAsXMLCompleted {
             // Each completion event keeps its handlers in its own member, ac through bb, so a

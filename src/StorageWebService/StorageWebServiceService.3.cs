@@ -10,12 +10,56 @@ namespace BelriLio.StorageWebService {
     using System.Xml.Serialization;
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="StorageWebServiceSoapBinding", Namespace="http://localhost:8080/axis/services/StorageWebService")]
     public partial class StorageWebServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private getIconsAsXMLCompletedEventHandler bc;
+        
+        private getPossibleObjectControlValuesAsXMLCompletedEventHandler bd;
+        
+        private getPossibleObjectTypeControlValuesAsXMLCompletedEventHandler be;
+        
+        private getObjectTypeControlsAsXMLCompletedEventHandler bf;
+        
+        private getFolderTypeAsXMLCompletedEventHandler bg;
+        
+        private getKeywordTypeAsXMLCompletedEventHandler bh;
+        
+        private getFileAsXMLCompletedEventHandler bi;
+        
+        private getFileAndBytesAsXMLCompletedEventHandler bj;
+        
+        private getFoldersAsXMLCompletedEventHandler bk;
+        
+        private searchAsTreeXMLCompletedEventHandler bl;
+        
+        private searchAsXMLCompletedEventHandler bn;
+        
+        private getFoldersAsTreeXMLCompletedEventHandler bo;
+        
+        private getObjectAsTreeXMLCompletedEventHandler bp;
+        
+        private getObservedObjectPermissionsAsXMLCompletedEventHandler bq;
+        
+        private getRootFoldersAsTreeXMLCompletedEventHandler br;
+        
+        private createNewStorageEngineCompletedEventHandler bs;
+        
+        private getCaptureQueuesAsTreeXMLCompletedEventHandler bt;
+        
+        private getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventHandler bu;
+        
+        private getWorkflowQueuesAsTreeXMLCompletedEventHandler bv;
+        
+        private getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventHandler bw;
+        
+        private getRootAdministrationAsTreeXMLCompletedEventHandler bx;
+        
+        private getFolderChildrenAsTreeXMLCompletedEventHandler bz;
+        
+        private getObjectChildrenAsTreeXMLCompletedEventHandler ca;
+        
+        private getFolderTypesAsTreeXMLCompletedEventHandler cb;
+        
         public event getIconsAsXMLCompletedEventHandler getIconsAsXMLCompleted {
             add { bc += value; }
             remove { bc -= value; }

@@ -7,10 +7,6 @@ namespace BelriLio.StorageWebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="StorageWebServiceSoapBinding", Namespace="http://localhost:8080/axis/services/StorageWebService")]
     public partial class StorageWebServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

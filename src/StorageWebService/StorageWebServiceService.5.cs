@@ -69,9 +69,9 @@ namespace BelriLio.StorageWebService {
         /// and reading Result on the event arguments when Error is set throws.
         /// </summary>
         private void OngetReportDataAsXMLOperationCompleted(object arg) {
-            if ((this.getReportDataAsXMLCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getReportDataAsXMLCompleted(this, new getReportDataAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new getReportDataAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -117,9 +117,9 @@ namespace BelriLio.StorageWebService {
         /// lost.
         /// </summary>
         private void OngetFileIdsForObjectAsXMLOperationCompleted(object arg) {
-            if ((this.getFileIdsForObjectAsXMLCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileIdsForObjectAsXMLCompleted(this, new getFileIdsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new getFileIdsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -164,9 +164,9 @@ namespace BelriLio.StorageWebService {
         /// happens when Result is read by the subscriber.
         /// </summary>
         private void OngetNewObjectAsDisplayXMLOperationCompleted(object arg) {
-            if ((this.getNewObjectAsDisplayXMLCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNewObjectAsDisplayXMLCompleted(this, new getNewObjectAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new getNewObjectAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -200,9 +200,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectContextMenuAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectContextMenuAsXMLCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectContextMenuAsXMLCompleted(this, new getObjectContextMenuAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.af(this, new getObjectContextMenuAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,9 +242,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OndeleteObjectOperationCompleted(object arg) {
-            if ((this.deleteObjectCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteObjectCompleted(this, new deleteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new deleteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -276,9 +276,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OnisSystemAdministratorOperationCompleted(object arg) {
-            if ((this.isSystemAdministratorCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.isSystemAdministratorCompleted(this, new isSystemAdministratorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new isSystemAdministratorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,9 +319,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OncallRemoteOperationCompleted(object arg) {
-            if ((this.callRemoteCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.callRemoteCompleted(this, new callRemoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new callRemoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -359,9 +359,9 @@ namespace BelriLio.StorageWebService {
         /// there.
         /// </summary>
         private void OncheckCreatePermissionOperationCompleted(object arg) {
-            if ((this.checkCreatePermissionCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkCreatePermissionCompleted(this, new checkCreatePermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new checkCreatePermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -393,9 +393,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetFolderAsXMLOperationCompleted(object arg) {
-            if ((this.getFolderAsXMLCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFolderAsXMLCompleted(this, new getFolderAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new getFolderAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,9 +432,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetUserProfileDataForUserAsXMLOperationCompleted(object arg) {
-            if ((this.getUserProfileDataForUserAsXMLCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserProfileDataForUserAsXMLCompleted(this, new getUserProfileDataForUserAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new getUserProfileDataForUserAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -467,9 +467,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectTypePermissionsWithObjectIdAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectTypePermissionsWithObjectIdAsXMLCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectTypePermissionsWithObjectIdAsXMLCompleted(this, new getObjectTypePermissionsWithObjectIdAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new getObjectTypePermissionsWithObjectIdAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -499,9 +499,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetClientPermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.getClientPermissionsAsXMLCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getClientPermissionsAsXMLCompleted(this, new getClientPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new getClientPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -534,9 +534,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectTypePermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectTypePermissionsAsXMLCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectTypePermissionsAsXMLCompleted(this, new getObjectTypePermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new getObjectTypePermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -568,9 +568,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectPermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectPermissionsAsXMLCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectPermissionsAsXMLCompleted(this, new getObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new getObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -602,9 +602,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectAsXMLCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectAsXMLCompleted(this, new getObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new getObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -637,9 +637,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetIndexesForFolderTypeAsTreeXMLOperationCompleted(object arg) {
-            if ((this.getIndexesForFolderTypeAsTreeXMLCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIndexesForFolderTypeAsTreeXMLCompleted(this, new getIndexesForFolderTypeAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new getIndexesForFolderTypeAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -671,9 +671,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetImageMarkupsForObjectAsXMLOperationCompleted(object arg) {
-            if ((this.getImageMarkupsForObjectAsXMLCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getImageMarkupsForObjectAsXMLCompleted(this, new getImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new getImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -28,11 +28,11 @@ namespace BelriLio.StorageWebService {
         private void OndeleteImageMarkupsForObjectAsXMLOperationCompleted(object arg) {
             // The handler list is checked before use. Without a subscriber, the outcome of the
             // delete, including a fault, is discarded.
-            if ((this.deleteImageMarkupsForObjectAsXMLCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded as received, so the
                 // subscriber decides how to treat a failure.
-                this.deleteImageMarkupsForObjectAsXMLCompleted(this, new deleteImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new deleteImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,13 +82,13 @@ namespace BelriLio.StorageWebService {
             // If nothing is subscribed to the completed event, the result is dropped silently.
             // This includes any error or cancellation, so a failed asynchronous call leaves no
             // trace unless a handler is attached before the call starts.
-            if ((this.getAfterIndexEventsAsXMLCompleted != null)) {
+            if ((this.av != null)) {
                 // InvokeAsync always delivers an InvokeCompletedEventArgs here, so this cast does
                 // not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged, so the handler must
                 // check Error and Cancelled itself before relying on Results.
-                this.getAfterIndexEventsAsXMLCompleted(this, new getAfterIndexEventsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new getAfterIndexEventsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetUsersAsTreeXMLOperationCompleted(object arg) {
-            if ((this.getUsersAsTreeXMLCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUsersAsTreeXMLCompleted(this, new getUsersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new getUsersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetGroupsAsTreeXMLOperationCompleted(object arg) {
-            if ((this.getGroupsAsTreeXMLCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getGroupsAsTreeXMLCompleted(this, new getGroupsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new getGroupsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetRolesAsTreeXMLOperationCompleted(object arg) {
-            if ((this.getRolesAsTreeXMLCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getRolesAsTreeXMLCompleted(this, new getRolesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new getRolesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFolderTypeKeywordValuesAsDisplayXMLOperationCompleted(object arg) {
-            if ((this.getFolderTypeKeywordValuesAsDisplayXMLCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFolderTypeKeywordValuesAsDisplayXMLCompleted(this, new getFolderTypeKeywordValuesAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new getFolderTypeKeywordValuesAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetNewObjectAsXMLOperationCompleted(object arg) {
-            if ((this.getNewObjectAsXMLCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNewObjectAsXMLCompleted(this, new getNewObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new getNewObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObjectControlsAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectControlsAsXMLCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectControlsAsXMLCompleted(this, new getObjectControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new getObjectControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetIconsAsXMLOperationCompleted(object arg) {
-            if ((this.getIconsAsXMLCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIconsAsXMLCompleted(this, new getIconsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new getIconsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetPossibleObjectControlValuesAsXMLOperationCompleted(object arg) {
-            if ((this.getPossibleObjectControlValuesAsXMLCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPossibleObjectControlValuesAsXMLCompleted(this, new getPossibleObjectControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new getPossibleObjectControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetPossibleObjectTypeControlValuesAsXMLOperationCompleted(object arg) {
-            if ((this.getPossibleObjectTypeControlValuesAsXMLCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPossibleObjectTypeControlValuesAsXMLCompleted(this, new getPossibleObjectTypeControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new getPossibleObjectTypeControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObjectTypeControlsAsXMLOperationCompleted(object arg) {
-            if ((this.getObjectTypeControlsAsXMLCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getObjectTypeControlsAsXMLCompleted(this, new getObjectTypeControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new getObjectTypeControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFolderTypeAsXMLOperationCompleted(object arg) {
-            if ((this.getFolderTypeAsXMLCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFolderTypeAsXMLCompleted(this, new getFolderTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new getFolderTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetKeywordTypeAsXMLOperationCompleted(object arg) {
-            if ((this.getKeywordTypeAsXMLCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getKeywordTypeAsXMLCompleted(this, new getKeywordTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new getKeywordTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFileAsXMLOperationCompleted(object arg) {
-            if ((this.getFileAsXMLCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileAsXMLCompleted(this, new getFileAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new getFileAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFileAndBytesAsXMLOperationCompleted(object arg) {
-            if ((this.getFileAndBytesAsXMLCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileAndBytesAsXMLCompleted(this, new getFileAndBytesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new getFileAndBytesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFoldersAsXMLOperationCompleted(object arg) {
-            if ((this.getFoldersAsXMLCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFoldersAsXMLCompleted(this, new getFoldersAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new getFoldersAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +604,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OnsearchAsTreeXMLOperationCompleted(object arg) {
-            if ((this.searchAsTreeXMLCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchAsTreeXMLCompleted(this, new searchAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new searchAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,6 +626,544 @@ namespace BelriLio.StorageWebService {
             // No userState is supplied, so overlapping searches started through this overload
             // cannot be distinguished in the completed event.
             this.searchAsXMLAsync(loginId, password, searchValue, null);
+        }
+        
+        /// <remarks/>
+        public void searchAsXMLAsync(string loginId, string password, string searchValue, object userState) {
+            if ((this.searchAsXMLOperationCompleted == null)) {
+                this.searchAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("searchAsXML", new object[] {
+                        loginId,
+                        password,
+                        searchValue}, this.searchAsXMLOperationCompleted, userState);
+        }
+        
+        private void OnsearchAsXMLOperationCompleted(object arg) {
+            if ((this.bn != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bn(this, new searchAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFoldersAsTreeXMLReturn")]
+        public string getFoldersAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getFoldersAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getFoldersAsTreeXMLAsync(string loginId, string password) {
+            this.getFoldersAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getFoldersAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getFoldersAsTreeXMLOperationCompleted == null)) {
+                this.getFoldersAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFoldersAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFoldersAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getFoldersAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFoldersAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bo != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bo(this, new getFoldersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getObjectAsTreeXMLReturn")]
+        public string getObjectAsTreeXML(string loginId, string password, string id) {
+            object[] results = this.Invoke("getObjectAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        id});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getObjectAsTreeXMLAsync(string loginId, string password, string id) {
+            this.getObjectAsTreeXMLAsync(loginId, password, id, null);
+        }
+        
+        /// <remarks/>
+        public void getObjectAsTreeXMLAsync(string loginId, string password, string id, object userState) {
+            if ((this.getObjectAsTreeXMLOperationCompleted == null)) {
+                this.getObjectAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetObjectAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getObjectAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        id}, this.getObjectAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetObjectAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bp != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bp(this, new getObjectAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getObservedObjectPermissionsAsXMLReturn")]
+        public string getObservedObjectPermissionsAsXML(string loginId, string password, string objectId) {
+            object[] results = this.Invoke("getObservedObjectPermissionsAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getObservedObjectPermissionsAsXMLAsync(string loginId, string password, string objectId) {
+            this.getObservedObjectPermissionsAsXMLAsync(loginId, password, objectId, null);
+        }
+        
+        /// <remarks/>
+        public void getObservedObjectPermissionsAsXMLAsync(string loginId, string password, string objectId, object userState) {
+            if ((this.getObservedObjectPermissionsAsXMLOperationCompleted == null)) {
+                this.getObservedObjectPermissionsAsXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetObservedObjectPermissionsAsXMLOperationCompleted);
+            }
+            this.InvokeAsync("getObservedObjectPermissionsAsXML", new object[] {
+                        loginId,
+                        password,
+                        objectId}, this.getObservedObjectPermissionsAsXMLOperationCompleted, userState);
+        }
+        
+        private void OngetObservedObjectPermissionsAsXMLOperationCompleted(object arg) {
+            if ((this.bq != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bq(this, new getObservedObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getRootFoldersAsTreeXMLReturn")]
+        public string getRootFoldersAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getRootFoldersAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getRootFoldersAsTreeXMLAsync(string loginId, string password) {
+            this.getRootFoldersAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getRootFoldersAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getRootFoldersAsTreeXMLOperationCompleted == null)) {
+                this.getRootFoldersAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetRootFoldersAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getRootFoldersAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getRootFoldersAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetRootFoldersAsTreeXMLOperationCompleted(object arg) {
+            if ((this.br != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.br(this, new getRootFoldersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("createNewStorageEngineReturn")]
+        public object createNewStorageEngine(string loginId, string password) {
+            object[] results = this.Invoke("createNewStorageEngine", new object[] {
+                        loginId,
+                        password});
+            return ((object)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void createNewStorageEngineAsync(string loginId, string password) {
+            this.createNewStorageEngineAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void createNewStorageEngineAsync(string loginId, string password, object userState) {
+            if ((this.createNewStorageEngineOperationCompleted == null)) {
+                this.createNewStorageEngineOperationCompleted = new System.Threading.SendOrPostCallback(this.OncreateNewStorageEngineOperationCompleted);
+            }
+            this.InvokeAsync("createNewStorageEngine", new object[] {
+                        loginId,
+                        password}, this.createNewStorageEngineOperationCompleted, userState);
+        }
+        
+        private void OncreateNewStorageEngineOperationCompleted(object arg) {
+            if ((this.bs != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bs(this, new createNewStorageEngineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getCaptureQueuesAsTreeXMLReturn")]
+        public string getCaptureQueuesAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getCaptureQueuesAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getCaptureQueuesAsTreeXMLAsync(string loginId, string password) {
+            this.getCaptureQueuesAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getCaptureQueuesAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getCaptureQueuesAsTreeXMLOperationCompleted == null)) {
+                this.getCaptureQueuesAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCaptureQueuesAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getCaptureQueuesAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getCaptureQueuesAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetCaptureQueuesAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bt != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bt(this, new getCaptureQueuesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getCaptureQueuesWithoutStubsAsTreeXMLReturn")]
+        public string getCaptureQueuesWithoutStubsAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getCaptureQueuesWithoutStubsAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getCaptureQueuesWithoutStubsAsTreeXMLAsync(string loginId, string password) {
+            this.getCaptureQueuesWithoutStubsAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getCaptureQueuesWithoutStubsAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getCaptureQueuesWithoutStubsAsTreeXMLOperationCompleted == null)) {
+                this.getCaptureQueuesWithoutStubsAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCaptureQueuesWithoutStubsAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getCaptureQueuesWithoutStubsAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getCaptureQueuesWithoutStubsAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetCaptureQueuesWithoutStubsAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bu != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bu(this, new getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getWorkflowQueuesAsTreeXMLReturn")]
+        public string getWorkflowQueuesAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getWorkflowQueuesAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getWorkflowQueuesAsTreeXMLAsync(string loginId, string password) {
+            this.getWorkflowQueuesAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getWorkflowQueuesAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getWorkflowQueuesAsTreeXMLOperationCompleted == null)) {
+                this.getWorkflowQueuesAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetWorkflowQueuesAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getWorkflowQueuesAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getWorkflowQueuesAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetWorkflowQueuesAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bv != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bv(this, new getWorkflowQueuesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getWorkflowQueuesWithoutStubsAsTreeXMLReturn")]
+        public string getWorkflowQueuesWithoutStubsAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getWorkflowQueuesWithoutStubsAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getWorkflowQueuesWithoutStubsAsTreeXMLAsync(string loginId, string password) {
+            this.getWorkflowQueuesWithoutStubsAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getWorkflowQueuesWithoutStubsAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getWorkflowQueuesWithoutStubsAsTreeXMLOperationCompleted == null)) {
+                this.getWorkflowQueuesWithoutStubsAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetWorkflowQueuesWithoutStubsAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getWorkflowQueuesWithoutStubsAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getWorkflowQueuesWithoutStubsAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetWorkflowQueuesWithoutStubsAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bw != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bw(this, new getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getRootAdministrationAsTreeXMLReturn")]
+        public string getRootAdministrationAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getRootAdministrationAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getRootAdministrationAsTreeXMLAsync(string loginId, string password) {
+            this.getRootAdministrationAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getRootAdministrationAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getRootAdministrationAsTreeXMLOperationCompleted == null)) {
+                this.getRootAdministrationAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetRootAdministrationAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getRootAdministrationAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getRootAdministrationAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetRootAdministrationAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bx != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bx(this, new getRootAdministrationAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFolderChildrenAsTreeXMLReturn")]
+        public string getFolderChildrenAsTreeXML(string loginId, string password, string folderId) {
+            object[] results = this.Invoke("getFolderChildrenAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        folderId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getFolderChildrenAsTreeXMLAsync(string loginId, string password, string folderId) {
+            this.getFolderChildrenAsTreeXMLAsync(loginId, password, folderId, null);
+        }
+        
+        /// <remarks/>
+        public void getFolderChildrenAsTreeXMLAsync(string loginId, string password, string folderId, object userState) {
+            if ((this.getFolderChildrenAsTreeXMLOperationCompleted == null)) {
+                this.getFolderChildrenAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFolderChildrenAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFolderChildrenAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        folderId}, this.getFolderChildrenAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFolderChildrenAsTreeXMLOperationCompleted(object arg) {
+            if ((this.bz != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bz(this, new getFolderChildrenAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getObjectChildrenAsTreeXMLReturn")]
+        public string getObjectChildrenAsTreeXML(string loginId, string password, string objectId) {
+            object[] results = this.Invoke("getObjectChildrenAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        objectId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getObjectChildrenAsTreeXMLAsync(string loginId, string password, string objectId) {
+            this.getObjectChildrenAsTreeXMLAsync(loginId, password, objectId, null);
+        }
+        
+        /// <remarks/>
+        public void getObjectChildrenAsTreeXMLAsync(string loginId, string password, string objectId, object userState) {
+            if ((this.getObjectChildrenAsTreeXMLOperationCompleted == null)) {
+                this.getObjectChildrenAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetObjectChildrenAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getObjectChildrenAsTreeXML", new object[] {
+                        loginId,
+                        password,
+                        objectId}, this.getObjectChildrenAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetObjectChildrenAsTreeXMLOperationCompleted(object arg) {
+            if ((this.ca != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ca(this, new getObjectChildrenAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getFolderTypesAsTreeXMLReturn")]
+        public string getFolderTypesAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getFolderTypesAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getFolderTypesAsTreeXMLAsync(string loginId, string password) {
+            this.getFolderTypesAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getFolderTypesAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getFolderTypesAsTreeXMLOperationCompleted == null)) {
+                this.getFolderTypesAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFolderTypesAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getFolderTypesAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getFolderTypesAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetFolderTypesAsTreeXMLOperationCompleted(object arg) {
+            if ((this.cb != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cb(this, new getFolderTypesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getCreatableFolderTypesAsTreeXMLReturn")]
+        public string getCreatableFolderTypesAsTreeXML(string loginId, string password) {
+            object[] results = this.Invoke("getCreatableFolderTypesAsTreeXML", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getCreatableFolderTypesAsTreeXMLAsync(string loginId, string password) {
+            this.getCreatableFolderTypesAsTreeXMLAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getCreatableFolderTypesAsTreeXMLAsync(string loginId, string password, object userState) {
+            if ((this.getCreatableFolderTypesAsTreeXMLOperationCompleted == null)) {
+                this.getCreatableFolderTypesAsTreeXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCreatableFolderTypesAsTreeXMLOperationCompleted);
+            }
+            this.InvokeAsync("getCreatableFolderTypesAsTreeXML", new object[] {
+                        loginId,
+                        password}, this.getCreatableFolderTypesAsTreeXMLOperationCompleted, userState);
+        }
+        
+        private void OngetCreatableFolderTypesAsTreeXMLOperationCompleted(object arg) {
+            if ((this.getCreatableFolderTypesAsTreeXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getCreatableFolderTypesAsTreeXMLCompleted(this, new getCreatableFolderTypesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("loginReturn")]
+        public string login(string loginId, string password) {
+            object[] results = this.Invoke("login", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void loginAsync(string loginId, string password) {
+            this.loginAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void loginAsync(string loginId, string password, object userState) {
+            if ((this.loginOperationCompleted == null)) {
+                this.loginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloginOperationCompleted);
+            }
+            this.InvokeAsync("login", new object[] {
+                        loginId,
+                        password}, this.loginOperationCompleted, userState);
+        }
+        
+        private void OnloginOperationCompleted(object arg) {
+            if ((this.loginCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loginCompleted(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://storage.webservice.melnora.com", ResponseNamespace="http://localhost:8080/axis/services/StorageWebService")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getRemoteIPAddressReturn")]
+        public string getRemoteIPAddress(string loginId, string password) {
+            object[] results = this.Invoke("getRemoteIPAddress", new object[] {
+                        loginId,
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getRemoteIPAddressAsync(string loginId, string password) {
+            this.getRemoteIPAddressAsync(loginId, password, null);
+        }
+        
+        /// <remarks/>
+        public void getRemoteIPAddressAsync(string loginId, string password, object userState) {
+            if ((this.getRemoteIPAddressOperationCompleted == null)) {
+                this.getRemoteIPAddressOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetRemoteIPAddressOperationCompleted);
+            }
+            this.InvokeAsync("getRemoteIPAddress", new object[] {
+                        loginId,
+                        password}, this.getRemoteIPAddressOperationCompleted, userState);
+        }
+        
+        private void OngetRemoteIPAddressOperationCompleted(object arg) {
+            if ((this.getRemoteIPAddressCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getRemoteIPAddressCompleted(this, new getRemoteIPAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }
