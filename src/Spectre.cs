@@ -42,7 +42,9 @@ internal class Spectre
 		int size = 500;
 		new BitArray(size, defaultValue: true);
 		Convert.ToString(4123423, 2);
-		return null;
+		MemoryStream memoryStream = new MemoryStream();
+		bm.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
+		return Compress(memoryStream.ToArray());
 	}
 
 	public static byte[] Decompress(byte[] bytes)
