@@ -182,7 +182,8 @@ namespace BelriLio
 				// The old COM reference is released before reconnecting by the same DeviceID. If
 				// no device with that ID is still listed, device ends up null and the next capture
 				// asks the user to choose again.
-				System.Runtime.InteropServices.Marshal.ReleaseComObject(device);
+				if (System.Runtime.InteropServices.Marshal.IsComObject(device))
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(device);
 
 				WIA.DeviceManagerClass dm = new WIA.DeviceManagerClass();
 
@@ -199,7 +200,7 @@ namespace BelriLio
 				}
 
 				//verify
-				if (dm != null)
+				if ((dm != null) && System.Runtime.InteropServices.Marshal.IsComObject(dm))
 				{
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(dm);
 				}
@@ -380,7 +381,7 @@ namespace BelriLio
 				}
 
 				//destroy interface for selecting items w/ MarshaledCapture
-				if (masterCapturedData != null)
+				if ((masterCapturedData != null) && Marshal.IsComObject(items))
 				{
 					// The items collection is released only when files were returned; on a cancel
 					// or empty result it is not released here.
@@ -566,12 +567,12 @@ namespace BelriLio
 								// The COM vector and image are released even when writing or
 								// previewing throws, so the device objects are not held until
 								// garbage collection.
-								if (vector != null)
+								if ((vector != null) && System.Runtime.InteropServices.Marshal.IsComObject(vector))
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(vector);
 								}
 
-								if (img != null)
+								if ((img != null) && System.Runtime.InteropServices.Marshal.IsComObject(img))
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(img);
 								}
@@ -590,10 +591,11 @@ namespace BelriLio
 					//check if more capture is ready
 					string[] initialData = savedFiles;
 					// After a batch, the feeder is polled repeatedly; each pass captures
-					// device.Items again and appends the new file names, so the loop ends only
-					// when HasMorePages returns false. Any exception from the check counts as
-					// false, so a failing device stops the loop instead of aborting the capture.
-					while (true)
+					// device.Items again and appends the new file names, so the loop ends when
+					// HasMorePages returns false or the capture object says Cancelled. Any exception
+					// from the check counts as false, so a failing device stops the loop instead of
+					// aborting the capture.
+					while ((captureObject == null) || (!captureObject.Cancelled))
 					{
 						bool retVal = false;
 						try
