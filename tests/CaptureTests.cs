@@ -133,6 +133,29 @@ public class CaptureTests : IDisposable
 	}
 
 	[Fact]
+	public void ConfigureAcceptsTheSettingsAndReconnectsTheSameDevice()
+	{
+		Exception error = Assert.Throws<NullReferenceException>(() => device.ConfigureDevice(window));
+		Assert.Equal("Please select a device.", error.Message);
+
+		device.SelectDevice(window);
+
+		Assert.NotNull(device.ConfigureDevice(window));
+		device.Reinitialize();
+
+		Assert.Equal("Device settings have been accepted.", Status().Text);
+		Assert.Equal("WIA stand-in scanner", device.GetDeviceName());
+	}
+
+	[Fact]
+	public void WizardSelectsADeviceFirst()
+	{
+		device.CaptureWizard();
+
+		Assert.Equal("WIA stand-in scanner", device.GetDeviceName());
+	}
+
+	[Fact]
 	public void ScaleToFitKeepsTheAspectRatio()
 	{
 		using (Bitmap image = new Bitmap(200, 100))
