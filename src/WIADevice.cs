@@ -15,7 +15,7 @@ namespace BelriLio
 	{
 		private WIA.Device device;
 
-		private string outputDirectory = @"c:\temp\test.png";
+		private string outputDirectory = Path.GetTempPath();
 
 		/// <summary>
 		/// Get&Set for output directory.
@@ -66,6 +66,7 @@ namespace BelriLio
 					false, true, true);
 
 				//if an image was obtained, process it
+				string savedFile;
 				if (wiaImageFile != null)
 				{
 					if (captureObject != null)
@@ -91,8 +92,8 @@ namespace BelriLio
 					format = GetImageFormat(format, file);
 
 					//write to temporary file
-					File.WriteAllBytes(
-						outputDirectory + @"\" + name + "." + format, file);
+					savedFile = outputDirectory + @"\" + name + "." + format;
+					File.WriteAllBytes(savedFile, file);
 
 					if (captureObject != null)
 					{
@@ -111,7 +112,7 @@ namespace BelriLio
 				}
 
 				//all done
-				return outputDirectory;
+				return savedFile;
 			}
 			catch (Exception except)
 			{

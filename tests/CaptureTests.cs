@@ -69,13 +69,18 @@ public class CaptureTests : IDisposable
 	[Fact]
 	public void CaptureWritesOnePageNamedByItsFormat()
 	{
-		AddPages(1);
+		AddPages(2);
 
-		Assert.Equal(output, device.Capture(window));
+		string file = device.Capture(window);
 
-		string file = Assert.Single(Directory.GetFiles(output));
+		Assert.Single(Directory.GetFiles(output));
 		Assert.Equal(".png", Path.GetExtension(file));
 		Assert.Equal(11, Width(file));
+
+		// Without an output folder set, the page goes to the temporary folder.
+		file = new WIADevice().Capture(window);
+		Assert.Equal(12, Width(file));
+		File.Delete(file);
 	}
 
 	[Fact]
