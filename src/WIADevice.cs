@@ -382,10 +382,8 @@ namespace BelriLio
 				}
 
 				//destroy interface for selecting items w/ MarshaledCapture
-				if ((masterCapturedData != null) && Marshal.IsComObject(items))
+				if ((items != null) && Marshal.IsComObject(items))
 				{
-					// The items collection is released only when files were returned; on a cancel
-					// or empty result it is not released here.
 					Marshal.ReleaseComObject(items);
 				}
 
@@ -697,6 +695,12 @@ namespace BelriLio
 				if (device == null)
 				{
 					device = this.SelectDevice();
+				}
+
+				//user cancelled
+				if (device == null)
+				{
+					return;
 				}
 
 				//WIA object
