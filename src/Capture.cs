@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace BelriLio;
@@ -28,7 +27,6 @@ internal class Capture : Form
 	{
 		Text = "Image Capture";
 		ClientSize = new Size(640, 480);
-		device.OutputDirectory = Path.GetTempPath();
 
 		pictureBox.Dock = DockStyle.Fill;
 		pictureBox.SizeMode = PictureBoxSizeMode.CenterImage;
