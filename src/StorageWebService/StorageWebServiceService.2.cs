@@ -7,215 +7,215 @@ namespace BelriLio.StorageWebService {
     /// <remarks/>
     public partial class StorageWebServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private getReportDataAsXMLCompletedEventHandler ac;
+        private getReportDataAsXMLCompletedEventHandler getReportDataAsXMLCompletedHandlers;
         
-        private getFileIdsForObjectAsXMLCompletedEventHandler ad;
+        private getFileIdsForObjectAsXMLCompletedEventHandler getFileIdsForObjectAsXMLCompletedHandlers;
         
-        private getNewObjectAsDisplayXMLCompletedEventHandler ae;
+        private getNewObjectAsDisplayXMLCompletedEventHandler getNewObjectAsDisplayXMLCompletedHandlers;
         
-        private getObjectContextMenuAsXMLCompletedEventHandler af;
+        private getObjectContextMenuAsXMLCompletedEventHandler getObjectContextMenuAsXMLCompletedHandlers;
         
-        private deleteObjectCompletedEventHandler ag;
+        private deleteObjectCompletedEventHandler deleteObjectCompletedHandlers;
         
-        private isSystemAdministratorCompletedEventHandler ah;
+        private isSystemAdministratorCompletedEventHandler isSystemAdministratorCompletedHandlers;
         
-        private callRemoteCompletedEventHandler ai;
+        private callRemoteCompletedEventHandler callRemoteCompletedHandlers;
         
-        private checkCreatePermissionCompletedEventHandler aj;
+        private checkCreatePermissionCompletedEventHandler checkCreatePermissionCompletedHandlers;
         
-        private getFolderAsXMLCompletedEventHandler ak;
+        private getFolderAsXMLCompletedEventHandler getFolderAsXMLCompletedHandlers;
         
-        private getUserProfileDataForUserAsXMLCompletedEventHandler al;
+        private getUserProfileDataForUserAsXMLCompletedEventHandler getUserProfileDataForUserAsXMLCompletedHandlers;
         
-        private getObjectTypePermissionsWithObjectIdAsXMLCompletedEventHandler am;
+        private getObjectTypePermissionsWithObjectIdAsXMLCompletedEventHandler getObjectTypePermissionsWithObjectIdAsXMLCompletedHandlers;
         
-        private getClientPermissionsAsXMLCompletedEventHandler an;
+        private getClientPermissionsAsXMLCompletedEventHandler getClientPermissionsAsXMLCompletedHandlers;
         
-        private getObjectTypePermissionsAsXMLCompletedEventHandler ao;
+        private getObjectTypePermissionsAsXMLCompletedEventHandler getObjectTypePermissionsAsXMLCompletedHandlers;
         
-        private getObjectPermissionsAsXMLCompletedEventHandler ap;
+        private getObjectPermissionsAsXMLCompletedEventHandler getObjectPermissionsAsXMLCompletedHandlers;
         
-        private getObjectAsXMLCompletedEventHandler aq;
+        private getObjectAsXMLCompletedEventHandler getObjectAsXMLCompletedHandlers;
         
-        private getIndexesForFolderTypeAsTreeXMLCompletedEventHandler ar;
+        private getIndexesForFolderTypeAsTreeXMLCompletedEventHandler getIndexesForFolderTypeAsTreeXMLCompletedHandlers;
         
-        private getImageMarkupsForObjectAsXMLCompletedEventHandler at;
+        private getImageMarkupsForObjectAsXMLCompletedEventHandler getImageMarkupsForObjectAsXMLCompletedHandlers;
         
-        private deleteImageMarkupsForObjectAsXMLCompletedEventHandler au;
+        private deleteImageMarkupsForObjectAsXMLCompletedEventHandler deleteImageMarkupsForObjectAsXMLCompletedHandlers;
         
-        private getAfterIndexEventsAsXMLCompletedEventHandler av;
+        private getAfterIndexEventsAsXMLCompletedEventHandler getAfterIndexEventsAsXMLCompletedHandlers;
         
-        private getUsersAsTreeXMLCompletedEventHandler aw;
+        private getUsersAsTreeXMLCompletedEventHandler getUsersAsTreeXMLCompletedHandlers;
         
-        private getGroupsAsTreeXMLCompletedEventHandler ax;
+        private getGroupsAsTreeXMLCompletedEventHandler getGroupsAsTreeXMLCompletedHandlers;
         
-        private getRolesAsTreeXMLCompletedEventHandler ay;
+        private getRolesAsTreeXMLCompletedEventHandler getRolesAsTreeXMLCompletedHandlers;
         
-        private getFolderTypeKeywordValuesAsDisplayXMLCompletedEventHandler az;
+        private getFolderTypeKeywordValuesAsDisplayXMLCompletedEventHandler getFolderTypeKeywordValuesAsDisplayXMLCompletedHandlers;
         
-        private getNewObjectAsXMLCompletedEventHandler ba;
+        private getNewObjectAsXMLCompletedEventHandler getNewObjectAsXMLCompletedHandlers;
         
-        private getObjectControlsAsXMLCompletedEventHandler bb;
+        private getObjectControlsAsXMLCompletedEventHandler getObjectControlsAsXMLCompletedHandlers;
         
         /// <remarks/>
         public event getReportDataAsXMLCompletedEventHandler getReportDataAsXMLCompleted {
-            // Each completion event keeps its handlers in its own member, ac through bb, so a
+            // Each completion event keeps its handlers in its own ...CompletedHandlers member, so a
             // handler added to one event never sees another call's results.
-            add { this.ac += value; }
+            add { this.getReportDataAsXMLCompletedHandlers += value; }
             // The add and remove of each pair must name the same member, or a handler could never
             // be detached.
-            remove { this.ac -= value; }
+            remove { this.getReportDataAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getFileIdsForObjectAsXMLCompletedEventHandler getFileIdsForObjectAsXMLCompleted {
             // Handlers stay attached after a call completes, so a handler added for every call
             // runs once per subscription on every later completion.
-            add { this.ad += value; }
-            remove { this.ad -= value; }
+            add { this.getFileIdsForObjectAsXMLCompletedHandlers += value; }
+            remove { this.getFileIdsForObjectAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getNewObjectAsDisplayXMLCompletedEventHandler getNewObjectAsDisplayXMLCompleted {
             // Adding the same handler twice makes it run twice for one completion, and removing it
             // once leaves one copy attached.
-            add { this.ae += value; }
-            remove { this.ae -= value; }
+            add { this.getNewObjectAsDisplayXMLCompletedHandlers += value; }
+            remove { this.getNewObjectAsDisplayXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getObjectContextMenuAsXMLCompletedEventHandler getObjectContextMenuAsXMLCompleted {
-            add { this.af += value; }
-            remove { this.af -= value; }
+            add { this.getObjectContextMenuAsXMLCompletedHandlers += value; }
+            remove { this.getObjectContextMenuAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event deleteObjectCompletedEventHandler deleteObjectCompleted {
             // The remove accessor must get the same handler that was added; removing one that was
             // never added leaves the subscribers unchanged.
-            add { this.ag += value; }
-            remove { this.ag -= value; }
+            add { this.deleteObjectCompletedHandlers += value; }
+            remove { this.deleteObjectCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event isSystemAdministratorCompletedEventHandler isSystemAdministratorCompleted {
-            add { this.ah += value; }
-            remove { this.ah -= value; }
+            add { this.isSystemAdministratorCompletedHandlers += value; }
+            remove { this.isSystemAdministratorCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event callRemoteCompletedEventHandler callRemoteCompleted {
-            add { this.ai += value; }
-            remove { this.ai -= value; }
+            add { this.callRemoteCompletedHandlers += value; }
+            remove { this.callRemoteCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event checkCreatePermissionCompletedEventHandler checkCreatePermissionCompleted {
-            add { this.aj += value; }
-            remove { this.aj -= value; }
+            add { this.checkCreatePermissionCompletedHandlers += value; }
+            remove { this.checkCreatePermissionCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getFolderAsXMLCompletedEventHandler getFolderAsXMLCompleted {
-            add { this.ak += value; }
-            remove { this.ak -= value; }
+            add { this.getFolderAsXMLCompletedHandlers += value; }
+            remove { this.getFolderAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getUserProfileDataForUserAsXMLCompletedEventHandler getUserProfileDataForUserAsXMLCompleted {
-            add { this.al += value; }
-            remove { this.al -= value; }
+            add { this.getUserProfileDataForUserAsXMLCompletedHandlers += value; }
+            remove { this.getUserProfileDataForUserAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getObjectTypePermissionsWithObjectIdAsXMLCompletedEventHandler getObjectTypePermissionsWithObjectIdAsXMLCompleted {
-            add { this.am += value; }
-            remove { this.am -= value; }
+            add { this.getObjectTypePermissionsWithObjectIdAsXMLCompletedHandlers += value; }
+            remove { this.getObjectTypePermissionsWithObjectIdAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getClientPermissionsAsXMLCompletedEventHandler getClientPermissionsAsXMLCompleted {
-            add { this.an += value; }
-            remove { this.an -= value; }
+            add { this.getClientPermissionsAsXMLCompletedHandlers += value; }
+            remove { this.getClientPermissionsAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getObjectTypePermissionsAsXMLCompletedEventHandler getObjectTypePermissionsAsXMLCompleted {
-            add { this.ao += value; }
-            remove { this.ao -= value; }
+            add { this.getObjectTypePermissionsAsXMLCompletedHandlers += value; }
+            remove { this.getObjectTypePermissionsAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getObjectPermissionsAsXMLCompletedEventHandler getObjectPermissionsAsXMLCompleted {
-            add { this.ap += value; }
-            remove { this.ap -= value; }
+            add { this.getObjectPermissionsAsXMLCompletedHandlers += value; }
+            remove { this.getObjectPermissionsAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getObjectAsXMLCompletedEventHandler getObjectAsXMLCompleted {
-            add { this.aq += value; }
-            remove { this.aq -= value; }
+            add { this.getObjectAsXMLCompletedHandlers += value; }
+            remove { this.getObjectAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getIndexesForFolderTypeAsTreeXMLCompletedEventHandler getIndexesForFolderTypeAsTreeXMLCompleted {
-            add { this.ar += value; }
-            remove { this.ar -= value; }
+            add { this.getIndexesForFolderTypeAsTreeXMLCompletedHandlers += value; }
+            remove { this.getIndexesForFolderTypeAsTreeXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getImageMarkupsForObjectAsXMLCompletedEventHandler getImageMarkupsForObjectAsXMLCompleted {
-            // This pair uses at, right after ar; any new event needs a member no other pair uses.
-            add { this.at += value; }
-            remove { this.at -= value; }
+            // Any new event needs a member no other pair uses.
+            add { this.getImageMarkupsForObjectAsXMLCompletedHandlers += value; }
+            remove { this.getImageMarkupsForObjectAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event deleteImageMarkupsForObjectAsXMLCompletedEventHandler deleteImageMarkupsForObjectAsXMLCompleted {
-            add { this.au += value; }
-            remove { this.au -= value; }
+            add { this.deleteImageMarkupsForObjectAsXMLCompletedHandlers += value; }
+            remove { this.deleteImageMarkupsForObjectAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getAfterIndexEventsAsXMLCompletedEventHandler getAfterIndexEventsAsXMLCompleted {
-            add { this.av += value; }
-            remove { this.av -= value; }
+            add { this.getAfterIndexEventsAsXMLCompletedHandlers += value; }
+            remove { this.getAfterIndexEventsAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getUsersAsTreeXMLCompletedEventHandler getUsersAsTreeXMLCompleted {
-            add { this.aw += value; }
-            remove { this.aw -= value; }
+            add { this.getUsersAsTreeXMLCompletedHandlers += value; }
+            remove { this.getUsersAsTreeXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getGroupsAsTreeXMLCompletedEventHandler getGroupsAsTreeXMLCompleted {
-            add { this.ax += value; }
-            remove { this.ax -= value; }
+            add { this.getGroupsAsTreeXMLCompletedHandlers += value; }
+            remove { this.getGroupsAsTreeXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getRolesAsTreeXMLCompletedEventHandler getRolesAsTreeXMLCompleted {
-            add { this.ay += value; }
-            remove { this.ay -= value; }
+            add { this.getRolesAsTreeXMLCompletedHandlers += value; }
+            remove { this.getRolesAsTreeXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getFolderTypeKeywordValuesAsDisplayXMLCompletedEventHandler getFolderTypeKeywordValuesAsDisplayXMLCompleted {
-            add { this.az += value; }
-            remove { this.az -= value; }
+            add { this.getFolderTypeKeywordValuesAsDisplayXMLCompletedHandlers += value; }
+            remove { this.getFolderTypeKeywordValuesAsDisplayXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getNewObjectAsXMLCompletedEventHandler getNewObjectAsXMLCompleted {
-            add { this.ba += value; }
-            remove { this.ba -= value; }
+            add { this.getNewObjectAsXMLCompletedHandlers += value; }
+            remove { this.getNewObjectAsXMLCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event getObjectControlsAsXMLCompletedEventHandler getObjectControlsAsXMLCompleted {
-            add { this.bb += value; }
-            remove { this.bb -= value; }
+            add { this.getObjectControlsAsXMLCompletedHandlers += value; }
+            remove { this.getObjectControlsAsXMLCompletedHandlers -= value; }
         }
     }
 }

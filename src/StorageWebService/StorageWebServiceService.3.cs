@@ -12,172 +12,172 @@ namespace BelriLio.StorageWebService {
 
     public partial class StorageWebServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private getIconsAsXMLCompletedEventHandler bc;
+        private getIconsAsXMLCompletedEventHandler getIconsAsXMLCompletedHandlers;
         
-        private getPossibleObjectControlValuesAsXMLCompletedEventHandler bd;
+        private getPossibleObjectControlValuesAsXMLCompletedEventHandler getPossibleObjectControlValuesAsXMLCompletedHandlers;
         
-        private getPossibleObjectTypeControlValuesAsXMLCompletedEventHandler be;
+        private getPossibleObjectTypeControlValuesAsXMLCompletedEventHandler getPossibleObjectTypeControlValuesAsXMLCompletedHandlers;
         
-        private getObjectTypeControlsAsXMLCompletedEventHandler bf;
+        private getObjectTypeControlsAsXMLCompletedEventHandler getObjectTypeControlsAsXMLCompletedHandlers;
         
-        private getFolderTypeAsXMLCompletedEventHandler bg;
+        private getFolderTypeAsXMLCompletedEventHandler getFolderTypeAsXMLCompletedHandlers;
         
-        private getKeywordTypeAsXMLCompletedEventHandler bh;
+        private getKeywordTypeAsXMLCompletedEventHandler getKeywordTypeAsXMLCompletedHandlers;
         
-        private getFileAsXMLCompletedEventHandler bi;
+        private getFileAsXMLCompletedEventHandler getFileAsXMLCompletedHandlers;
         
-        private getFileAndBytesAsXMLCompletedEventHandler bj;
+        private getFileAndBytesAsXMLCompletedEventHandler getFileAndBytesAsXMLCompletedHandlers;
         
-        private getFoldersAsXMLCompletedEventHandler bk;
+        private getFoldersAsXMLCompletedEventHandler getFoldersAsXMLCompletedHandlers;
         
-        private searchAsTreeXMLCompletedEventHandler bl;
+        private searchAsTreeXMLCompletedEventHandler searchAsTreeXMLCompletedHandlers;
         
-        private searchAsXMLCompletedEventHandler bn;
+        private searchAsXMLCompletedEventHandler searchAsXMLCompletedHandlers;
         
-        private getFoldersAsTreeXMLCompletedEventHandler bo;
+        private getFoldersAsTreeXMLCompletedEventHandler getFoldersAsTreeXMLCompletedHandlers;
         
-        private getObjectAsTreeXMLCompletedEventHandler bp;
+        private getObjectAsTreeXMLCompletedEventHandler getObjectAsTreeXMLCompletedHandlers;
         
-        private getObservedObjectPermissionsAsXMLCompletedEventHandler bq;
+        private getObservedObjectPermissionsAsXMLCompletedEventHandler getObservedObjectPermissionsAsXMLCompletedHandlers;
         
-        private getRootFoldersAsTreeXMLCompletedEventHandler br;
+        private getRootFoldersAsTreeXMLCompletedEventHandler getRootFoldersAsTreeXMLCompletedHandlers;
         
-        private createNewStorageEngineCompletedEventHandler bs;
+        private createNewStorageEngineCompletedEventHandler createNewStorageEngineCompletedHandlers;
         
-        private getCaptureQueuesAsTreeXMLCompletedEventHandler bt;
+        private getCaptureQueuesAsTreeXMLCompletedEventHandler getCaptureQueuesAsTreeXMLCompletedHandlers;
         
-        private getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventHandler bu;
+        private getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventHandler getCaptureQueuesWithoutStubsAsTreeXMLCompletedHandlers;
         
-        private getWorkflowQueuesAsTreeXMLCompletedEventHandler bv;
+        private getWorkflowQueuesAsTreeXMLCompletedEventHandler getWorkflowQueuesAsTreeXMLCompletedHandlers;
         
-        private getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventHandler bw;
+        private getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventHandler getWorkflowQueuesWithoutStubsAsTreeXMLCompletedHandlers;
         
-        private getRootAdministrationAsTreeXMLCompletedEventHandler bx;
+        private getRootAdministrationAsTreeXMLCompletedEventHandler getRootAdministrationAsTreeXMLCompletedHandlers;
         
-        private getFolderChildrenAsTreeXMLCompletedEventHandler bz;
+        private getFolderChildrenAsTreeXMLCompletedEventHandler getFolderChildrenAsTreeXMLCompletedHandlers;
         
-        private getObjectChildrenAsTreeXMLCompletedEventHandler ca;
+        private getObjectChildrenAsTreeXMLCompletedEventHandler getObjectChildrenAsTreeXMLCompletedHandlers;
         
-        private getFolderTypesAsTreeXMLCompletedEventHandler cb;
+        private getFolderTypesAsTreeXMLCompletedEventHandler getFolderTypesAsTreeXMLCompletedHandlers;
         
         public event getIconsAsXMLCompletedEventHandler getIconsAsXMLCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { getIconsAsXMLCompletedHandlers += value; }
+            remove { getIconsAsXMLCompletedHandlers -= value; }
         }
 
         public event getPossibleObjectControlValuesAsXMLCompletedEventHandler getPossibleObjectControlValuesAsXMLCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { getPossibleObjectControlValuesAsXMLCompletedHandlers += value; }
+            remove { getPossibleObjectControlValuesAsXMLCompletedHandlers -= value; }
         }
 
         public event getPossibleObjectTypeControlValuesAsXMLCompletedEventHandler getPossibleObjectTypeControlValuesAsXMLCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { getPossibleObjectTypeControlValuesAsXMLCompletedHandlers += value; }
+            remove { getPossibleObjectTypeControlValuesAsXMLCompletedHandlers -= value; }
         }
 
         public event getObjectTypeControlsAsXMLCompletedEventHandler getObjectTypeControlsAsXMLCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { getObjectTypeControlsAsXMLCompletedHandlers += value; }
+            remove { getObjectTypeControlsAsXMLCompletedHandlers -= value; }
         }
 
         public event getFolderTypeAsXMLCompletedEventHandler getFolderTypeAsXMLCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { getFolderTypeAsXMLCompletedHandlers += value; }
+            remove { getFolderTypeAsXMLCompletedHandlers -= value; }
         }
 
         public event getKeywordTypeAsXMLCompletedEventHandler getKeywordTypeAsXMLCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { getKeywordTypeAsXMLCompletedHandlers += value; }
+            remove { getKeywordTypeAsXMLCompletedHandlers -= value; }
         }
 
         public event getFileAsXMLCompletedEventHandler getFileAsXMLCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { getFileAsXMLCompletedHandlers += value; }
+            remove { getFileAsXMLCompletedHandlers -= value; }
         }
 
         public event getFileAndBytesAsXMLCompletedEventHandler getFileAndBytesAsXMLCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { getFileAndBytesAsXMLCompletedHandlers += value; }
+            remove { getFileAndBytesAsXMLCompletedHandlers -= value; }
         }
 
         public event getFoldersAsXMLCompletedEventHandler getFoldersAsXMLCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { getFoldersAsXMLCompletedHandlers += value; }
+            remove { getFoldersAsXMLCompletedHandlers -= value; }
         }
 
         public event searchAsTreeXMLCompletedEventHandler searchAsTreeXMLCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { searchAsTreeXMLCompletedHandlers += value; }
+            remove { searchAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event searchAsXMLCompletedEventHandler searchAsXMLCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { searchAsXMLCompletedHandlers += value; }
+            remove { searchAsXMLCompletedHandlers -= value; }
         }
 
         public event getFoldersAsTreeXMLCompletedEventHandler getFoldersAsTreeXMLCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { getFoldersAsTreeXMLCompletedHandlers += value; }
+            remove { getFoldersAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getObjectAsTreeXMLCompletedEventHandler getObjectAsTreeXMLCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { getObjectAsTreeXMLCompletedHandlers += value; }
+            remove { getObjectAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getObservedObjectPermissionsAsXMLCompletedEventHandler getObservedObjectPermissionsAsXMLCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { getObservedObjectPermissionsAsXMLCompletedHandlers += value; }
+            remove { getObservedObjectPermissionsAsXMLCompletedHandlers -= value; }
         }
 
         public event getRootFoldersAsTreeXMLCompletedEventHandler getRootFoldersAsTreeXMLCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { getRootFoldersAsTreeXMLCompletedHandlers += value; }
+            remove { getRootFoldersAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event createNewStorageEngineCompletedEventHandler createNewStorageEngineCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { createNewStorageEngineCompletedHandlers += value; }
+            remove { createNewStorageEngineCompletedHandlers -= value; }
         }
 
         public event getCaptureQueuesAsTreeXMLCompletedEventHandler getCaptureQueuesAsTreeXMLCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { getCaptureQueuesAsTreeXMLCompletedHandlers += value; }
+            remove { getCaptureQueuesAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventHandler getCaptureQueuesWithoutStubsAsTreeXMLCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { getCaptureQueuesWithoutStubsAsTreeXMLCompletedHandlers += value; }
+            remove { getCaptureQueuesWithoutStubsAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getWorkflowQueuesAsTreeXMLCompletedEventHandler getWorkflowQueuesAsTreeXMLCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { getWorkflowQueuesAsTreeXMLCompletedHandlers += value; }
+            remove { getWorkflowQueuesAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventHandler getWorkflowQueuesWithoutStubsAsTreeXMLCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { getWorkflowQueuesWithoutStubsAsTreeXMLCompletedHandlers += value; }
+            remove { getWorkflowQueuesWithoutStubsAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getRootAdministrationAsTreeXMLCompletedEventHandler getRootAdministrationAsTreeXMLCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { getRootAdministrationAsTreeXMLCompletedHandlers += value; }
+            remove { getRootAdministrationAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getFolderChildrenAsTreeXMLCompletedEventHandler getFolderChildrenAsTreeXMLCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { getFolderChildrenAsTreeXMLCompletedHandlers += value; }
+            remove { getFolderChildrenAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getObjectChildrenAsTreeXMLCompletedEventHandler getObjectChildrenAsTreeXMLCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { getObjectChildrenAsTreeXMLCompletedHandlers += value; }
+            remove { getObjectChildrenAsTreeXMLCompletedHandlers -= value; }
         }
 
         public event getFolderTypesAsTreeXMLCompletedEventHandler getFolderTypesAsTreeXMLCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { getFolderTypesAsTreeXMLCompletedHandlers += value; }
+            remove { getFolderTypesAsTreeXMLCompletedHandlers -= value; }
         }
     }
 }

@@ -69,9 +69,9 @@ namespace BelriLio.StorageWebService {
         /// and reading Result on the event arguments when Error is set throws.
         /// </summary>
         private void OngetReportDataAsXMLOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.getReportDataAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new getReportDataAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReportDataAsXMLCompletedHandlers(this, new getReportDataAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -117,9 +117,9 @@ namespace BelriLio.StorageWebService {
         /// lost.
         /// </summary>
         private void OngetFileIdsForObjectAsXMLOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.getFileIdsForObjectAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new getFileIdsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileIdsForObjectAsXMLCompletedHandlers(this, new getFileIdsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -164,9 +164,9 @@ namespace BelriLio.StorageWebService {
         /// happens when Result is read by the subscriber.
         /// </summary>
         private void OngetNewObjectAsDisplayXMLOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.getNewObjectAsDisplayXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new getNewObjectAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewObjectAsDisplayXMLCompletedHandlers(this, new getNewObjectAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -200,9 +200,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectContextMenuAsXMLOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.getObjectContextMenuAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new getObjectContextMenuAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectContextMenuAsXMLCompletedHandlers(this, new getObjectContextMenuAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,9 +242,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OndeleteObjectOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.deleteObjectCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new deleteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteObjectCompletedHandlers(this, new deleteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -276,9 +276,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OnisSystemAdministratorOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.isSystemAdministratorCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new isSystemAdministratorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isSystemAdministratorCompletedHandlers(this, new isSystemAdministratorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,9 +319,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OncallRemoteOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.callRemoteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new callRemoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.callRemoteCompletedHandlers(this, new callRemoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -359,9 +359,9 @@ namespace BelriLio.StorageWebService {
         /// there.
         /// </summary>
         private void OncheckCreatePermissionOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.checkCreatePermissionCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new checkCreatePermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkCreatePermissionCompletedHandlers(this, new checkCreatePermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -393,9 +393,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetFolderAsXMLOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.getFolderAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new getFolderAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderAsXMLCompletedHandlers(this, new getFolderAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,9 +432,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetUserProfileDataForUserAsXMLOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.getUserProfileDataForUserAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new getUserProfileDataForUserAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProfileDataForUserAsXMLCompletedHandlers(this, new getUserProfileDataForUserAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -467,9 +467,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectTypePermissionsWithObjectIdAsXMLOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.getObjectTypePermissionsWithObjectIdAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new getObjectTypePermissionsWithObjectIdAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectTypePermissionsWithObjectIdAsXMLCompletedHandlers(this, new getObjectTypePermissionsWithObjectIdAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -499,9 +499,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetClientPermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.getClientPermissionsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new getClientPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientPermissionsAsXMLCompletedHandlers(this, new getClientPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -534,9 +534,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectTypePermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.getObjectTypePermissionsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new getObjectTypePermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectTypePermissionsAsXMLCompletedHandlers(this, new getObjectTypePermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -568,9 +568,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectPermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.getObjectPermissionsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new getObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectPermissionsAsXMLCompletedHandlers(this, new getObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -602,9 +602,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetObjectAsXMLOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.getObjectAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new getObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectAsXMLCompletedHandlers(this, new getObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -637,9 +637,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetIndexesForFolderTypeAsTreeXMLOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.getIndexesForFolderTypeAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new getIndexesForFolderTypeAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIndexesForFolderTypeAsTreeXMLCompletedHandlers(this, new getIndexesForFolderTypeAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -671,9 +671,9 @@ namespace BelriLio.StorageWebService {
         }
 
         private void OngetImageMarkupsForObjectAsXMLOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.getImageMarkupsForObjectAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new getImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getImageMarkupsForObjectAsXMLCompletedHandlers(this, new getImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

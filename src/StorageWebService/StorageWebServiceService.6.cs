@@ -28,11 +28,11 @@ namespace BelriLio.StorageWebService {
         private void OndeleteImageMarkupsForObjectAsXMLOperationCompleted(object arg) {
             // The handler list is checked before use. Without a subscriber, the outcome of the
             // delete, including a fault, is discarded.
-            if ((this.au != null)) {
+            if ((this.deleteImageMarkupsForObjectAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded as received, so the
                 // subscriber decides how to treat a failure.
-                this.au(this, new deleteImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteImageMarkupsForObjectAsXMLCompletedHandlers(this, new deleteImageMarkupsForObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,13 +82,13 @@ namespace BelriLio.StorageWebService {
             // If nothing is subscribed to the completed event, the result is dropped silently.
             // This includes any error or cancellation, so a failed asynchronous call leaves no
             // trace unless a handler is attached before the call starts.
-            if ((this.av != null)) {
+            if ((this.getAfterIndexEventsAsXMLCompletedHandlers != null)) {
                 // InvokeAsync always delivers an InvokeCompletedEventArgs here, so this cast does
                 // not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged, so the handler must
                 // check Error and Cancelled itself before relying on Results.
-                this.av(this, new getAfterIndexEventsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAfterIndexEventsAsXMLCompletedHandlers(this, new getAfterIndexEventsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetUsersAsTreeXMLOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getUsersAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new getUsersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUsersAsTreeXMLCompletedHandlers(this, new getUsersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetGroupsAsTreeXMLOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.getGroupsAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new getGroupsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupsAsTreeXMLCompletedHandlers(this, new getGroupsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetRolesAsTreeXMLOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.getRolesAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new getRolesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRolesAsTreeXMLCompletedHandlers(this, new getRolesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFolderTypeKeywordValuesAsDisplayXMLOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.getFolderTypeKeywordValuesAsDisplayXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new getFolderTypeKeywordValuesAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderTypeKeywordValuesAsDisplayXMLCompletedHandlers(this, new getFolderTypeKeywordValuesAsDisplayXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetNewObjectAsXMLOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.getNewObjectAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new getNewObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewObjectAsXMLCompletedHandlers(this, new getNewObjectAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObjectControlsAsXMLOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.getObjectControlsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new getObjectControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectControlsAsXMLCompletedHandlers(this, new getObjectControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetIconsAsXMLOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.getIconsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new getIconsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIconsAsXMLCompletedHandlers(this, new getIconsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetPossibleObjectControlValuesAsXMLOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.getPossibleObjectControlValuesAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new getPossibleObjectControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPossibleObjectControlValuesAsXMLCompletedHandlers(this, new getPossibleObjectControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetPossibleObjectTypeControlValuesAsXMLOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.getPossibleObjectTypeControlValuesAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new getPossibleObjectTypeControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPossibleObjectTypeControlValuesAsXMLCompletedHandlers(this, new getPossibleObjectTypeControlValuesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObjectTypeControlsAsXMLOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.getObjectTypeControlsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new getObjectTypeControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectTypeControlsAsXMLCompletedHandlers(this, new getObjectTypeControlsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFolderTypeAsXMLOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.getFolderTypeAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new getFolderTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderTypeAsXMLCompletedHandlers(this, new getFolderTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetKeywordTypeAsXMLOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.getKeywordTypeAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new getKeywordTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKeywordTypeAsXMLCompletedHandlers(this, new getKeywordTypeAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFileAsXMLOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.getFileAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new getFileAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileAsXMLCompletedHandlers(this, new getFileAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFileAndBytesAsXMLOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.getFileAndBytesAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new getFileAndBytesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileAndBytesAsXMLCompletedHandlers(this, new getFileAndBytesAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFoldersAsXMLOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.getFoldersAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new getFoldersAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFoldersAsXMLCompletedHandlers(this, new getFoldersAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +604,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OnsearchAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.searchAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new searchAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchAsTreeXMLCompletedHandlers(this, new searchAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OnsearchAsXMLOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.searchAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new searchAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchAsXMLCompletedHandlers(this, new searchAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -672,9 +672,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFoldersAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.getFoldersAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new getFoldersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFoldersAsTreeXMLCompletedHandlers(this, new getFoldersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -706,9 +706,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObjectAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.getObjectAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new getObjectAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectAsTreeXMLCompletedHandlers(this, new getObjectAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -740,9 +740,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObservedObjectPermissionsAsXMLOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.getObservedObjectPermissionsAsXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new getObservedObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObservedObjectPermissionsAsXMLCompletedHandlers(this, new getObservedObjectPermissionsAsXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -772,9 +772,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetRootFoldersAsTreeXMLOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.getRootFoldersAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new getRootFoldersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRootFoldersAsTreeXMLCompletedHandlers(this, new getRootFoldersAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -804,9 +804,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OncreateNewStorageEngineOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.createNewStorageEngineCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new createNewStorageEngineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createNewStorageEngineCompletedHandlers(this, new createNewStorageEngineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -836,9 +836,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetCaptureQueuesAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.getCaptureQueuesAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new getCaptureQueuesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCaptureQueuesAsTreeXMLCompletedHandlers(this, new getCaptureQueuesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -868,9 +868,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetCaptureQueuesWithoutStubsAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.getCaptureQueuesWithoutStubsAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCaptureQueuesWithoutStubsAsTreeXMLCompletedHandlers(this, new getCaptureQueuesWithoutStubsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -900,9 +900,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetWorkflowQueuesAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.getWorkflowQueuesAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new getWorkflowQueuesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWorkflowQueuesAsTreeXMLCompletedHandlers(this, new getWorkflowQueuesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -932,9 +932,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetWorkflowQueuesWithoutStubsAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.getWorkflowQueuesWithoutStubsAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWorkflowQueuesWithoutStubsAsTreeXMLCompletedHandlers(this, new getWorkflowQueuesWithoutStubsAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -964,9 +964,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetRootAdministrationAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.getRootAdministrationAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new getRootAdministrationAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRootAdministrationAsTreeXMLCompletedHandlers(this, new getRootAdministrationAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -998,9 +998,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFolderChildrenAsTreeXMLOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.getFolderChildrenAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new getFolderChildrenAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderChildrenAsTreeXMLCompletedHandlers(this, new getFolderChildrenAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1032,9 +1032,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetObjectChildrenAsTreeXMLOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.getObjectChildrenAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new getObjectChildrenAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectChildrenAsTreeXMLCompletedHandlers(this, new getObjectChildrenAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1064,9 +1064,9 @@ namespace BelriLio.StorageWebService {
         }
         
         private void OngetFolderTypesAsTreeXMLOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.getFolderTypesAsTreeXMLCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new getFolderTypesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderTypesAsTreeXMLCompletedHandlers(this, new getFolderTypesAsTreeXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
