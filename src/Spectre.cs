@@ -1,9 +1,6 @@
 using ComponentAce.Compression.Libs.zlib;
-using System;
-using System.Collections;
 using System.Drawing;
 using System.IO;
-using System.Text;
 
 namespace BelriLio;
 
@@ -37,11 +34,6 @@ internal class Spectre
 		{
 			return null;
 		}
-		Hashtable hashtable = new Hashtable();
-		new StringBuilder();
-		int size = 500;
-		new BitArray(size, defaultValue: true);
-		Convert.ToString(4123423, 2);
 		MemoryStream memoryStream = new MemoryStream();
 		bm.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
 		return Compress(memoryStream.ToArray());
